@@ -93,21 +93,26 @@ namespace Cruiser.Metrology.Models
                             reserializedObject = JsonConvert.DeserializeObject<Vector3[]>(arr.ToString());
                         else if (arr.HasValues)
                         {
-                            // Only the first element decides the element type; for example [1,
-                            // 2.5] is read as long[] and fails on 2.5.
+                            // The first element decides the element type; numbers are read as
+                            // long[] only when every element is an integer, so [1, 2.5] is double[].
                             switch (arr.First.Type)
                             {
-                                case JTokenType.Integer:
+                                case JTokenType.Integer when arr.All(t => t.Type == JTokenType.Integer):
                                     reserializedObject = JsonConvert.DeserializeObject<long[]>(arr.ToString());
                                     break;
 
+                                case JTokenType.Integer:
                                 case JTokenType.Float:
                                     reserializedObject = JsonConvert.DeserializeObject<double[]>(arr.ToString());
                                     break;
 
+                                // Nested arrays, and objects that match no schema above, stay
+                                // as the JArray.
+                                case JTokenType.Array:
+                                case JTokenType.Object:
+                                    break;
+
                                 default:
-                                    // A first element that is not a string, such as a nested
-                                    // object, can throw here.
                                     if (System.Guid.TryParse(arr.First.Value<string>(), out var _))
                                         reserializedObject = JsonConvert.DeserializeObject<Guid[]>(arr.ToString());
                                     else

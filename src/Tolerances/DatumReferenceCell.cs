@@ -25,8 +25,7 @@ namespace Cruiser.Metrology.Models.Tolerances
         /// <summary>
         /// The enum converter applies to each element of the list.
         /// </summary>
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)]
-        [JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, ItemConverterType = typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
         public List<DegreeOfFreedom> CustomizedDegreeOfFreedoms { get; set; }
 
         [JsonRequired]
