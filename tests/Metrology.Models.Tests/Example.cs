@@ -1,5 +1,4 @@
 using System.IO;
-using Cruiser.Metrology.Models;
 using Cruiser.Metrology.Models.Analysis;
 using Newtonsoft.Json;
 

@@ -1,5 +1,4 @@
 using System;
-using Cruiser.Metrology.Models;
 using MSAMS.Models;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
