@@ -47,10 +47,8 @@ namespace MSAMS.Models
                 writingMembers = false;
             }
 
-            var result = new JObject(new JProperty(TypeKey, value.GetType().Name));
-            foreach (var member in members.Properties())
-                result.Add(member.Name, member.Value);
-            result.WriteTo(writer);
+            members.AddFirst(new JProperty(TypeKey, value.GetType().Name));
+            members.WriteTo(writer);
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
