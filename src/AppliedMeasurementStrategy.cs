@@ -29,7 +29,7 @@ namespace Cruiser.Metrology.Models
 
         /// <summary>
         /// Replaced by the converter's result, so it is null when the JSON has no Parameters
-        /// property.
+        /// property or holds null there.
         /// </summary>
         [JsonRequired]
         public Dictionary<string, object> Parameters { get; set; } = new Dictionary<string, object>();
@@ -60,13 +60,13 @@ namespace Cruiser.Metrology.Models
         }
 
         /// <summary>
-        /// Returns null for a missing Parameters token. Otherwise every key is kept: values that
+        /// Returns null for a missing or null Parameters token. Otherwise every key is kept: values that
         /// match a known shape are replaced by typed objects, and the rest stay as the tokens or
         /// primitives Json.NET produced.
         /// </summary>
         static Dictionary<string, object> ReadParameters(JToken parameters)
         {
-            if (parameters == null)
+            if (parameters == null || parameters.Type == JTokenType.Null)
                 return null;
 
             var jObject = JObject.Load(parameters.CreateReader());

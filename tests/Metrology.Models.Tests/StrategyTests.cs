@@ -40,5 +40,13 @@ namespace Cruiser.Metrology.Models.Tests
 
             Assert.IsType(expected, JsonConvert.DeserializeObject<AppliedMeasurementStrategy>(json).Parameters["P"]);
         }
+
+        [Fact]
+        public void NullParametersReadBackAsNull()
+        {
+            var json = "{ 'Id': 1, 'StrategyId': '6f1c2d3e-4b5a-4c7d-8e9f-0a1b2c3d4e5f', 'FeatureId': 2, 'Parameters': null }";
+
+            Assert.Null(JsonConvert.DeserializeObject<AppliedMeasurementStrategy>(json).Parameters);
+        }
     }
 }
