@@ -113,7 +113,7 @@ namespace Cruiser.Metrology.Models
                                     break;
 
                                 default:
-                                    if (System.Guid.TryParse(arr.First.Value<string>(), out var _))
+                                    if (Guid.TryParse(arr.First.Value<string>(), out var _))
                                         reserializedObject = JsonConvert.DeserializeObject<Guid[]>(arr.ToString());
                                     else
                                         reserializedObject = JsonConvert.DeserializeObject<string[]>(arr.ToString());
@@ -134,8 +134,8 @@ namespace Cruiser.Metrology.Models
 
                 // Plain string values that parse as GUIDs become Guid; other strings, numbers and
                 // booleans stay as they are.
-                if (reserializedObject == null && Guid.TryParse(param.Value?.ToString(), out var _guid))
-                    reserializedObject = _guid;
+                if (reserializedObject == null && Guid.TryParse(param.Value?.ToString(), out var guid))
+                    reserializedObject = guid;
 
                 if (reserializedObject != null)
                     deserializedParameters.Add(param.Key, reserializedObject);
